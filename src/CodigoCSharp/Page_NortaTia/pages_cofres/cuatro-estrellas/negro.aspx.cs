@@ -1,0 +1,16 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using PageNortaTia.Controles.tres_estrellas;
+
+
+namespace PageNortaTia.cofres.cuatro_estrellas
+{
+    public partial class negro : System.Web.UI.Page
+    {
+        protected PageNortaTia.Controles.cuatro_estrellas.colores colores;
+        protected Controles.carousel_cofres carouselcofres;
+        protected void Page_Load(object sender, EventArgs e) { }
+    }
+}

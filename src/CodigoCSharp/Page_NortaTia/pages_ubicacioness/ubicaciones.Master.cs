@@ -1,0 +1,19 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace PageNortaTia.ubicaciones
+{
+    public partial class ubicaciones : System.Web.UI.MasterPage
+    {
+        protected System.Web.UI.HtmlControls.HtmlForm form;
+        protected ContentPlaceHolder _topBar;
+        protected PageNortaTia.Controles.top_bar topbar;
+        protected ContentPlaceHolder head;
+        protected PageNortaTia.Controles.header header;
+        protected ContentPlaceHolder _content;
+        protected ContentPlaceHolder _footer;
+        protected void Page_Load(object sender, EventArgs e) { }
+    }
+}

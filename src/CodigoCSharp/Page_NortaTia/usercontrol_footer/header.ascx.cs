@@ -1,0 +1,12 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace PageNortaTia.Controles
+{
+    public partial class header : System.Web.UI.UserControl
+    {
+        protected void Page_Load(object sender, EventArgs e) { }
+    }
+}
