@@ -10,8 +10,8 @@ namespace PageNortaTia
 {
     public static class Operations
     {
-        public static string UrlApiMagento = "http://products.example/ApiProductosMagento/api/";
-        public static string UrlApiEvtato = "http://admin.example/ApiAdmin/api/";
+        public static string UrlApiMagento = System.Configuration.ConfigurationManager.AppSettings["UrlApiMagento"] ?? "http://products.example/ApiProductosMagento/api/";
+        public static string UrlApiEvtato = System.Configuration.ConfigurationManager.AppSettings["UrlApiEvtato"] ?? "http://admin.example/ApiAdmin/api/";
         public static string user = "WEB_SITE";
 
         public static string SendEmail(JsonData _data)
