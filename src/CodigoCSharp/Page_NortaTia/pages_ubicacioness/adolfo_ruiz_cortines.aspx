@@ -1,0 +1,1 @@
+<%@ Page Title="Sucursal Adolfo Ruiz Cortines" MasterPageFile="~/pages_ubicacioness/ubicaciones.Master" CodeBehind="adolfo_ruiz_cortines.aspx.cs" Inherits="PageNortaTia.ubicaciones.adolfo_ruiz_cortines" %>

@@ -1,0 +1,1 @@
+<%@ Page Title="Sucursal Granjas del Marqués" MasterPageFile="~/pages_ubicacioness/ubicaciones.Master" CodeBehind="granjas_del_marques.aspx.cs" Inherits="PageNortaTia.ubicaciones.granjas_del_marques" %>

@@ -1,0 +1,1 @@
+<%@ Page Title="Sucursal Universidad" MasterPageFile="~/pages_ubicacioness/ubicaciones.Master" CodeBehind="universidad.aspx.cs" Inherits="PageNortaTia.ubicaciones.universidad" %>
