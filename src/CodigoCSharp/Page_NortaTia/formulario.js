@@ -13,7 +13,7 @@ function enviar(pagina) {
     xhr.setRequestHeader('Content-Type', 'application/json; charset=utf-8');
     xhr.onload = function () {
         var d = JSON.parse(xhr.responseText).d;
-        if (d === '0|Save') location.href = 'gracias.aspx';
+        if (d === '0|Save') location.href = '/gracias.aspx';
         else document.getElementById('error').textContent = d;
     };
     xhr.send(JSON.stringify({ json: JSON.stringify(data) }));
