@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Builds the site, the stand-in APIs (stubs/) and the tests, then starts on 127.0.0.1 the stand-in APIs (:5080),
+# Builds the site and the stand-in APIs (stubs/), then starts on 127.0.0.1 the stand-in APIs (:5080),
 # fastcgi-mono-server4 (:9080) and nginx (site on http://127.0.0.1:8080/); generated files go to .run/.
 #   ./run.sh        stays in the foreground until Ctrl-C
 #   ./run.sh test   runs the tests against them and ends with "N passed, N failed"

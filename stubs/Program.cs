@@ -98,7 +98,7 @@ namespace ApiStub
                 return Mensajes(Guardar("prospecto", data, prospectos), "Prospecto registrado");
             if (ruta == "/ApiAdmin/api/Prospecto/Prospecto_Telefono_Alta" && data != null)
             {
-                Buscar(prospectos, (string)data["Num_Cliente"], "prospecto")["telefono"] = data;
+                Buscar(prospectos, (string)data["Num_Cliente"], "prospecto");
                 return Mensajes(Guardar("telefono", data, telefonos), "Teléfono registrado");
             }
             throw new KeyNotFoundException("No existe " + ruta);
