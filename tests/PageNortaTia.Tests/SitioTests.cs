@@ -61,7 +61,7 @@ namespace PageNortaTia.Tests
             Assert.Equal("0|Save", await Enviar("index", Visitante("Ana López", "5512345678", correo)));
             JsonNode contacto = Buscar("contacto", r => r["datos"]["C_MAIL"], correo);
             Assert.Equal("ANA LÓPEZ", (string)contacto["datos"]["C_NOMBRE"]);
-            Assert.Equal("[[\"28\",\"20261220\"],[\"29\",\"tarde\"],[\"29\",\"internet\"]]", Buscar("adicionales", r => r["pId_Contacto"], (string)contacto["id"])["campos"].ToJsonString());
+            Assert.Equal("[[\"28\",\"20261220\"],[\"29\",\"tarde\"],[\"30\",\"internet\"]]", Buscar("adicionales", r => r["pId_Contacto"], (string)contacto["id"])["campos"].ToJsonString());
             JsonNode prospecto = Buscar("prospecto", r => r["datos"]["Correo_Electronico"], correo);
             Assert.Equal(("Ana", "López", "1"), ((string)prospecto["datos"]["Nombres"], (string)prospecto["datos"]["Apellido_Paterno"], (string)prospecto["datos"]["ComoSeEntero"]));
             JsonNode telefono = Buscar("telefono", r => r["datos"]["Num_Cliente"], (string)prospecto["id"])["datos"];

@@ -28,7 +28,7 @@ namespace PageNortaTia
 
         public static string SaveDatosAdicionales(JsonData _data, string idContacto)
         {
-            string camposExtra = "28|" + Convert.ToDateTime(_data.fechaContacto).ToString("yyyyMMdd") + "¬29|" + _data.horaContacto + "¬29|" + _data.comoEnteraste;
+            string camposExtra = "28|" + Convert.ToDateTime(_data.fechaContacto).ToString("yyyyMMdd") + "¬29|" + _data.horaContacto + "¬30|" + _data.comoEnteraste;
             string _UrlSaveDataExtra = UrlApiMagento + "TBL_CONTACTO_ADICIONALES/F_SET_INSERT_TBL_CONTACTO_ADICIONALES?pId_Contacto=" + idContacto + "&pCamposAdicionales=" + Escape(camposExtra) + "&pUsuario=" + user;
             return GET(_UrlSaveDataExtra);
         }
