@@ -22,8 +22,8 @@ namespace PageNortaTia
             string p_ValPar = _data.nombre + "|" + _data.correo + "|" + _data.telefono + "|--|--|" + _data._mensaje + "|" + DateTime.Now.ToString("dd/MM/yyyy") + "|" + DateTime.Now.ToShortTimeString() + "|--|0|--";
             string p_From = "portal@mailer.example";
             string p_AsuntoCorreo = "Enviado desde site.example/ - Page :.";
-            string UrlEntpoint = UrlApiMagento + "EnvioCorreo/EnvioCorreo?p_UrlPlan=" + p_UrlPlan + "&p_To=" + Escape(_data.correo) + "&p_From=" + p_From + "&p_Bcc=" + p_Bcc + "&p_AsuntoCorreo=" + p_AsuntoCorreo + "&p_NomPar=" + p_NomPar + "&p_ValPar=" + Escape(p_ValPar);
-            return GET(UrlEntpoint);
+            string UrlEndpoint = UrlApiMagento + "EnvioCorreo/EnvioCorreo?p_UrlPlan=" + p_UrlPlan + "&p_To=" + Escape(_data.correo) + "&p_From=" + p_From + "&p_Bcc=" + p_Bcc + "&p_AsuntoCorreo=" + p_AsuntoCorreo + "&p_NomPar=" + p_NomPar + "&p_ValPar=" + Escape(p_ValPar);
+            return GET(UrlEndpoint);
         }
 
         public static string SaveDatosAdicionales(JsonData _data, string idContacto)
@@ -35,10 +35,9 @@ namespace PageNortaTia
 
         public static string SaveContacto(JsonData _data)
         {
-            string _idContactoMagento = string.Empty;
             string _UrlGetContactoMagento = UrlApiMagento + "TBL_CONTACTO/SP_SET_INSERT_TBL_CONTACTO_1?ID_SITIO=39&ID_EMPRESA=102&C_NOMBRE=" + Escape(_data.nombre.ToUpper()) + "&C_APEPAT=--&C_APEMAT=--&C_MAIL=" + Escape(_data.correo) + "&C_CODPOS=0&C_USUARIO=" + user + "&C_ESTADO=--&C_CVE_ESTADO=0&C_FECHANAC=0&C_ENVIO_NOT=0&C_TELEFONO=" + Escape(_data.telefono) + "&C_RFC=0&C_HOM=0&Texto=" + Escape(_data._mensaje.ToUpper()) + "&ID_CONTACTO=0";
-            _idContactoMagento = GET(_UrlGetContactoMagento);
-            return Convert.ToInt32(_idContactoMagento.Substring(1, _idContactoMagento.Length - 2).ToString()).ToString();
+            string _idContactoMagento = GET(_UrlGetContactoMagento);
+            return Convert.ToInt32(_idContactoMagento.Substring(1, _idContactoMagento.Length - 2)).ToString();
         }
         
         public static string GetCat(string idCat, string optini)
@@ -78,14 +77,14 @@ namespace PageNortaTia
             string _UrlProspecto = UrlApiEvtato + "Prospecto/Prospecto_Altas";
             string result = POST(_UrlProspecto, json);
             JObject objJson = JObject.Parse(result);
-            IList<lMensajes> resutlProspecto = JsonConvert.DeserializeObject<IList<lMensajes>>(objJson["lMensajes"].ToString());
-            return resutlProspecto[0].NoMensaje;
+            IList<lMensajes> resultProspecto = JsonConvert.DeserializeObject<IList<lMensajes>>(objJson["lMensajes"].ToString());
+            return resultProspecto[0].NoMensaje;
         }
 
         public static string saveTelefonos(JsonData _data, string IdProspectoBam)
         {
             string urlProspectoTelefono = UrlApiEvtato + "/Prospecto/Prospecto_Telefono_Alta";
-            string jsonTelefono = "{'data':{'Num_Cliente':" + IdProspectoBam + ",'Num_Servicio':0,'Num_Sustituto':0,'Tipo_Cliente':'02','Clave_Lada':" + Digits(_data.telefono.Substring(0, 2).ToString()) + ",'Telefono':" + Digits(_data.telefono.Substring(2)) + ",'Extension':0,'Tipo_Entidad':'03','Horario_Contactacion':" + JsonConvert.ToString(_data.IdhoraContacto, '\'') + ",'Fecha_Contactacion':" + Convert.ToDateTime(_data.fechaContacto).ToString("yyyyMMdd") + "}}";
+            string jsonTelefono = "{'data':{'Num_Cliente':" + IdProspectoBam + ",'Num_Servicio':0,'Num_Sustituto':0,'Tipo_Cliente':'02','Clave_Lada':" + Digits(_data.telefono.Substring(0, 2)) + ",'Telefono':" + Digits(_data.telefono.Substring(2)) + ",'Extension':0,'Tipo_Entidad':'03','Horario_Contactacion':" + JsonConvert.ToString(_data.IdhoraContacto, '\'') + ",'Fecha_Contactacion':" + Convert.ToDateTime(_data.fechaContacto).ToString("yyyyMMdd") + "}}";
             string jsonTelefonoResult = POST(urlProspectoTelefono, jsonTelefono);
             JObject objJsonTelefono = JObject.Parse(jsonTelefonoResult);
             IList<lMensajes> resultTelefono = JsonConvert.DeserializeObject<IList<lMensajes>>(objJsonTelefono["lMensajes"].ToString());
@@ -121,7 +120,6 @@ namespace PageNortaTia
             dataStream.Write(byteArray, 0, byteArray.Length);
             dataStream.Close();
             WebResponse response = request.GetResponse();
-            string resp = ((HttpWebResponse)response).StatusDescription;
             using (dataStream = response.GetResponseStream()){
                 StreamReader reader = new StreamReader(dataStream);
                 responseData = reader.ReadToEnd();
@@ -132,22 +130,19 @@ namespace PageNortaTia
 
         private static string GET(string Url)
         {
-            System.Net.HttpWebRequest request;
-            request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(Url);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Url);
             request.Method = "GET";
-            request.AutomaticDecompression = System.Net.DecompressionMethods.GZip | System.Net.DecompressionMethods.Deflate;
-            System.Net.HttpWebResponse response;
-            response = (System.Net.HttpWebResponse)request.GetResponse();
-            System.IO.Stream stream;
+            request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+            WebResponse response = request.GetResponse();
             string Out = string.Empty;
-            using (stream = response.GetResponseStream())
+            using (Stream stream = response.GetResponseStream())
             {
-                using (System.IO.StreamReader reader = new System.IO.StreamReader(stream))
+                using (StreamReader reader = new StreamReader(stream))
                 {
                     Out = reader.ReadToEnd();
                 }
             }
-            return Out.ToString();
+            return Out;
         }
 
     }
