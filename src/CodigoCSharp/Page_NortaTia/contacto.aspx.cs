@@ -19,8 +19,8 @@ namespace PageNortaTia
             {
                 _data = JsonConvert.DeserializeObject<JsonData>(json);
                 string IdContactoMagento = SaveContacto(_data);
-                string ds = SaveDatosAdicionales(_data, IdContactoMagento);                
-                string IdProspectoBam = SaveProspectoBam(_data);
+                SaveDatosAdicionales(_data, IdContactoMagento);                
+                SaveProspectoBam(_data);
                 SendEmail(_data);
                 output = "0|Save";               
             }
@@ -34,26 +34,22 @@ namespace PageNortaTia
 
         public static string SaveProspectoBam(JsonData _data)
         {
-            string resp = Operations.SaveProspectoBam(_data);
-            return resp;
+            return Operations.SaveProspectoBam(_data);
         }
 
         public static string SendEmail(JsonData _data)
         {
-            string resp = Operations.SendEmail(_data);
-            return resp;
+            return Operations.SendEmail(_data);
         }
 
         public static string SaveDatosAdicionales(JsonData _data, string idContacto)
         {
-            string resp = Operations.SaveDatosAdicionales(_data, idContacto);
-            return resp;
+            return Operations.SaveDatosAdicionales(_data, idContacto);
         }
 
         public static string SaveContacto(JsonData _data)
         {
-            string resp = Operations.SaveContacto(_data);
-            return resp;
+            return Operations.SaveContacto(_data);
         }
 
     }

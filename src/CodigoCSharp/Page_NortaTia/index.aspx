@@ -4,7 +4,7 @@
 <input id="nombre" placeholder="nombre" required /> <input id="telefono" type="tel" placeholder="teléfono" required />
 <input id="correo" type="email" placeholder="correo" required /> <input id="fechaContacto" type="date" required />
 <asp:Panel ID="pnlDataHorario" runat="server" />
-<asp:Panel ID="pnlComoSenetero" runat="server" />
+<asp:Panel ID="pnlComoSeEntero" runat="server" />
 <textarea id="mensaje" placeholder="mensaje"></textarea>
 <button type="button" onclick="enviar('index')">Enviar</button> <span id="error"></span>
 </asp:Content>

@@ -12,7 +12,7 @@ namespace PageNortaTia
     public partial class index : System.Web.UI.Page
     {
         protected Panel pnlDataHorario;
-        protected Panel pnlComoSenetero;
+        protected Panel pnlComoSeEntero;
 
         [System.Web.Services.WebMethod]
         public static string Send(string json)
@@ -23,9 +23,9 @@ namespace PageNortaTia
             {
                 _data = JsonConvert.DeserializeObject<JsonData>(json);
                 string IdContactoMagento = SaveContacto(_data);
-                string ds = SaveDatosAdicionales(_data, IdContactoMagento);                
+                SaveDatosAdicionales(_data, IdContactoMagento);                
                 string IdProspectoBam = SaveProspectoBam(_data);
-                string telefs = saveTelefonos(_data, IdProspectoBam);
+                saveTelefonos(_data, IdProspectoBam);
                 SendEmail(_data);
                 output = "0|Save";               
             }
@@ -39,32 +39,27 @@ namespace PageNortaTia
 
         public static string saveTelefonos(JsonData _data, string IdProspectoBam)
         {
-            string resp = Operations.saveTelefonos(_data, IdProspectoBam);
-            return resp;
+            return Operations.saveTelefonos(_data, IdProspectoBam);
         }
 
         public static string SaveProspectoBam(JsonData _data)
         {
-            string resp = Operations.SaveProspectoBam(_data);
-            return resp;
+            return Operations.SaveProspectoBam(_data);
         }
 
         public static string SendEmail(JsonData _data)
         {
-            string resp = Operations.SendEmail(_data);
-            return resp;
+            return Operations.SendEmail(_data);
         }
 
         public static string SaveDatosAdicionales(JsonData _data, string idContacto)
         {
-            string resp = Operations.SaveDatosAdicionales(_data, idContacto);
-            return resp;
+            return Operations.SaveDatosAdicionales(_data, idContacto);
         }
 
         public static string SaveContacto(JsonData _data)
         {
-            string resp = Operations.SaveContacto(_data);
-            return resp;
+            return Operations.SaveContacto(_data);
         }      
 
         protected void Page_Load(object sender, EventArgs e)
@@ -73,7 +68,7 @@ namespace PageNortaTia
             try
             {
                GetHorario();
-               GetComoSeentero();
+               GetComoSeEntero();
             }
             catch (Exception)
             {
@@ -103,27 +98,27 @@ namespace PageNortaTia
             pnlDataHorario.Controls.Add(new LiteralControl("</select>"));
         }
 
-        private void GetComoSeentero()
+        private void GetComoSeEntero()
         {
             string _Cats = Operations.GetCat("1370", "¿Cómo te enteraste?");
             int cont = 0;
             JObject objJson = JObject.Parse(_Cats);
-            IList<listaItems> itemsHorario = JsonConvert.DeserializeObject<IList<listaItems>>(objJson["listaItems"].ToString());
+            IList<listaItems> itemsComoSeEntero = JsonConvert.DeserializeObject<IList<listaItems>>(objJson["listaItems"].ToString());
 
-            pnlComoSenetero.Controls.Add(new LiteralControl("<select id='inputState' class='custom-select border-top-0 border-right-0 border-left-0 rounded-0' name='inputState' required>"));
-            foreach (listaItems p in itemsHorario)
+            pnlComoSeEntero.Controls.Add(new LiteralControl("<select id='inputState' class='custom-select border-top-0 border-right-0 border-left-0 rounded-0' name='inputState' required>"));
+            foreach (listaItems p in itemsComoSeEntero)
             {
                 if (cont == 0)
                 {
-                    pnlComoSenetero.Controls.Add(new LiteralControl("<option selected disabled value = " + p.Id + ">" + p.Desc.ToLower().Substring(11) + "</option>"));
+                    pnlComoSeEntero.Controls.Add(new LiteralControl("<option selected disabled value = " + p.Id + ">" + p.Desc.ToLower().Substring(11) + "</option>"));
                 }
                 else
                 {
-                    pnlComoSenetero.Controls.Add(new LiteralControl("<option value = " + p.Id + ">" + p.Desc.ToLower() + "</option>"));
+                    pnlComoSeEntero.Controls.Add(new LiteralControl("<option value = " + p.Id + ">" + p.Desc.ToLower() + "</option>"));
                 }
                 cont++;
             }
-            pnlComoSenetero.Controls.Add(new LiteralControl("</select>"));           
+            pnlComoSeEntero.Controls.Add(new LiteralControl("</select>"));           
         }
     }
 }
