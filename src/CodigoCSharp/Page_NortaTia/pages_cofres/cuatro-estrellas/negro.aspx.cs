@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using PageNortaTia.Controles.tres_estrellas;
+using PageNortaTia.Controles.cuatro_estrellas;
 
 
 namespace PageNortaTia.cofres.cuatro_estrellas
