@@ -3,7 +3,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-namespace PageNortaTia.Controles.cinco_estrellas
+namespace PageNortaTia.cofres.cinco_estrellas
 {
     public partial class index : System.Web.UI.Page
     {
